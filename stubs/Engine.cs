@@ -1,7 +1,6 @@
 // Stand-ins for the engine's types, which this module only points at or copies: the engine itself
 // is not rebuilt. Each holds just the fields the module reads, and the routines give an instance
 // its output switches and a component its own copy of its name or values.
-using System;
 using System.Runtime.InteropServices;
 
 internal struct IPhreeqc
