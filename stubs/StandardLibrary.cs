@@ -450,7 +450,8 @@ internal static unsafe partial class Module1
   /// </summary>
   private static unsafe void CopyVector(ref double* _First, ref double* _Last, ref double* _End, double* sourceFirst, double* sourceLast)
   {
-    ulong bytes = (ulong)(sourceLast - sourceFirst) * sizeof(double);
+    long count = sourceLast - sourceFirst;
+    ulong bytes = (ulong)count * sizeof(double);
     double* storage = null;
     if (bytes != 0)
     {
@@ -458,7 +459,7 @@ internal static unsafe partial class Module1
       Buffer.MemoryCopy(sourceFirst, storage, bytes, bytes);
     }
     _First = storage;
-    _Last = storage + (sourceLast - sourceFirst);
+    _Last = storage + count;
     _End = _Last;
   }
   /// <summary>
