@@ -13,19 +13,7 @@ internal static unsafe partial class Module1
     IPhreeqc* instance = GetInstance(id);
     if (instance != null)
     {
-      // value is collapsed to 0 or 1 first, so the bool passed on depends only on zero versus
-      // nonzero.
-      byte setting;
-      if (value == 0)
-      {
-        setting = 0;
-      }
-      else
-      {
-        setting = 1;
-      }
-      byte flag = setting;
-      InstanceSetOutputStringOn(instance, flag != 0);
+      InstanceSetOutputStringOn(instance, value != 0);
       return IPQ_RESULT.IPQ_OK;
     }
     else
@@ -59,17 +47,7 @@ internal static unsafe partial class Module1
     IPhreeqc* instance = GetInstance(id);
     if (instance != null)
     {
-      byte setting;
-      if (value == 0)
-      {
-        setting = 0;
-      }
-      else
-      {
-        setting = 1;
-      }
-      byte flag = setting;
-      InstanceSetSelectedOutputFileOn(instance, flag != 0);
+      InstanceSetSelectedOutputFileOn(instance, value != 0);
       return IPQ_RESULT.IPQ_OK;
     }
     else
@@ -85,17 +63,7 @@ internal static unsafe partial class Module1
     IPhreeqc* instance = GetInstance(id);
     if (instance != null)
     {
-      byte setting;
-      if (value == 0)
-      {
-        setting = 0;
-      }
-      else
-      {
-        setting = 1;
-      }
-      byte flag = setting;
-      InstanceSetSelectedOutputStringOn(instance, flag != 0);
+      InstanceSetSelectedOutputStringOn(instance, value != 0);
       return IPQ_RESULT.IPQ_OK;
     }
     else
