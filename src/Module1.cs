@@ -185,18 +185,9 @@ internal static unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool IsNotANumber(double num)
   {
-    int result;
     // _isnan is nonzero for every NaN. So a NaN gives true, and every other value, the infinities
     // included, gives false.
-    if (_isnan(num) == 0)
-    {
-      result = 0;
-    }
-    else
-    {
-      result = 1;
-    }
-    return (byte)result != 0;
+    return _isnan(num) != 0;
   }
   internal static unsafe void ReleaseQoContainer(NativeLayout.qo* container)
   {
@@ -231,16 +222,7 @@ internal static unsafe partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IsLessThan(NativeLayout.jl* comparer, double* _Left, double* _Right)
   {
-    int result;
-    if (*_Left < *_Right)
-    {
-      result = 1;
-    }
-    else
-    {
-      result = 0;
-    }
-    return (byte)result != 0;
+    return *_Left < *_Right;
   }
   internal static unsafe void FreeRcComponent(NativeLayout.rc* allocator, cxxSScomp* _Ptr, ulong count)
   {
