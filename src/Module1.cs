@@ -359,9 +359,6 @@ internal static unsafe partial class Module1
   /// </summary>
   internal static unsafe void ConstructRcComponentAt(NativeLayout.rc* allocator, cxxSScomp* _Ptr, cxxSScomp* _Val)
   {
-    cxxSScomp* target;
-    void* raw = (void*)_Ptr;
-    target = _Ptr;
     // The flag turns true only after the copy returns. So the finally block sees false only when
     // CopyConstructSsComp threw. In that case the storage goes to the two-argument delete with the
     // same address, and the exception keeps propagating.
@@ -383,7 +380,7 @@ internal static unsafe partial class Module1
     {
       if (!constructed)
       {
-        delete((void*)target, raw);
+        delete(_Ptr, _Ptr);
       }
     }
   }
@@ -393,9 +390,6 @@ internal static unsafe partial class Module1
   /// </summary>
   internal static unsafe void ConstructQxComponentAt(NativeLayout.qx* allocator, cxxKineticsComp* _Ptr, cxxKineticsComp* _Val)
   {
-    cxxKineticsComp* target;
-    void* raw = (void*)_Ptr;
-    target = _Ptr;
     bool constructed = false;
     try
     {
@@ -413,7 +407,7 @@ internal static unsafe partial class Module1
     {
       if (!constructed)
       {
-        delete((void*)target, raw);
+        delete(_Ptr, _Ptr);
       }
     }
   }
@@ -503,9 +497,6 @@ internal static unsafe partial class Module1
   /// </summary>
   internal static unsafe void ConstructSsCurveObjectAt(NativeLayout.ss* allocator, CurveObject* _Ptr, CurveObject* _Val)
   {
-    CurveObject* target;
-    void* raw = (void*)_Ptr;
-    target = _Ptr;
     bool constructed = false;
     try
     {
@@ -523,7 +514,7 @@ internal static unsafe partial class Module1
     {
       if (!constructed)
       {
-        delete((void*)target, raw);
+        delete(_Ptr, _Ptr);
       }
     }
   }
@@ -626,9 +617,6 @@ internal static unsafe partial class Module1
   /// </summary>
   internal static unsafe void ConstructRaExchCompAt(NativeLayout.ra* allocator, cxxExchComp* _Ptr, cxxExchComp* _Val)
   {
-    cxxExchComp* target;
-    void* raw = (void*)_Ptr;
-    target = _Ptr;
     bool constructed = false;
     try
     {
@@ -646,7 +634,7 @@ internal static unsafe partial class Module1
     {
       if (!constructed)
       {
-        delete((void*)target, raw);
+        delete(_Ptr, _Ptr);
       }
     }
   }
@@ -710,9 +698,6 @@ internal static unsafe partial class Module1
   /// </summary>
   internal static unsafe void ConstructMpGasCompAt(NativeLayout.mp* allocator, cxxGasComp* _Ptr, cxxGasComp* _Val)
   {
-    cxxGasComp* target;
-    void* raw = (void*)_Ptr;
-    target = _Ptr;
     bool constructed = false;
     try
     {
@@ -730,7 +715,7 @@ internal static unsafe partial class Module1
     {
       if (!constructed)
       {
-        delete((void*)target, raw);
+        delete(_Ptr, _Ptr);
       }
     }
   }
@@ -1261,9 +1246,6 @@ internal static unsafe partial class Module1
   /// </summary>
   internal static unsafe void ConstructMnSurfaceCompAt(NativeLayout.mn* allocator, cxxSurfaceComp* _Ptr, cxxSurfaceComp* _Val)
   {
-    cxxSurfaceComp* target;
-    void* raw = (void*)_Ptr;
-    target = _Ptr;
     bool constructed = false;
     try
     {
@@ -1281,7 +1263,7 @@ internal static unsafe partial class Module1
     {
       if (!constructed)
       {
-        delete((void*)target, raw);
+        delete(_Ptr, _Ptr);
       }
     }
   }
