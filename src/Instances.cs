@@ -45,7 +45,7 @@ internal static unsafe partial class Module1
     {
       IPhreeqc* instance = (IPhreeqc*)address;
       DestroyBi(&instance->SelectedOutputFileName);
-      free((void*)instance);
+      free(instance);
     }
     instances.Clear();
   }

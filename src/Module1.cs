@@ -89,7 +89,7 @@ internal static unsafe partial class Module1
   /// </summary>
   internal static unsafe void FreeRxnTokenNode(NativeLayout.mq* allocator, rxn_token* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   /// <summary>
   /// Reinterprets the node pointer as a pointer to the node's first field. The result is only
@@ -102,7 +102,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreePcNode(NativeLayout.pd* allocator, NativeLayout.pc._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.pg._Node** NodeHandleOfPg(NativeLayout.pg._Node* _Pnode)
   {
@@ -110,7 +110,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreePgNode(NativeLayout.ph* allocator, NativeLayout.pg._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   /// <summary>
   /// Steps the iterator in place through the const_iterator routine, which relies on iterator and
@@ -161,7 +161,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreePtNode(NativeLayout.pw* allocator, NativeLayout.pt._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   /// <summary>
   /// Integer-exponent overload. The work and its edge cases are in PowerByRepeatedSquaring.
@@ -226,7 +226,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeRcComponent(NativeLayout.rc* allocator, cxxSScomp* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.qc.iterator* AdvanceQcIterator(NativeLayout.qc.iterator* iterator)
   {
@@ -239,7 +239,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeNameCoef(NativeLayout.lz* allocator, name_coef* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   /// <summary>
   /// Reinterpretation only: qw storage is read through the bi layout. The other AsBiFrom methods do
@@ -255,15 +255,15 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeRbNode(NativeLayout.rf* allocator, NativeLayout.rb._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeQxKineticsComp(NativeLayout.qx* allocator, cxxKineticsComp* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeRhCxxSSPointer(NativeLayout.rh* allocator, cxxSS** _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.qb.iterator* AdvanceQbIteratorForward(NativeLayout.qb.iterator* iterator)
   {
@@ -277,7 +277,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeQyQoPointer(NativeLayout.qy* allocator, NativeLayout.qo* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.ja.iterator* AdvanceJaIterator(NativeLayout.ja.iterator* iterator)
   {
@@ -286,7 +286,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeRkSpeciesPointer(NativeLayout.rk* allocator, system_species* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.qz._Node** NodeHandleOfQz(NativeLayout.qz._Node* _Pnode)
   {
@@ -294,7 +294,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeRoNode(NativeLayout.ro* allocator, NativeLayout.qz._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void ReleaseQlStorage(NativeLayout.NativeRecord13* storage)
   {
@@ -421,7 +421,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeRwNode(NativeLayout.rw* allocator, NativeLayout.rv._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.kl.iterator* AdvanceKlIterator(NativeLayout.kl.iterator* iterator)
   {
@@ -476,15 +476,15 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeSvNode(NativeLayout.sv* allocator, NativeLayout.st._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeSqCurvePointer(NativeLayout.sq* allocator, CurveObject** _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeSsCurveObject(NativeLayout.ss* allocator, CurveObject* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.sj.iterator* AdvanceSjIteratorBackward(NativeLayout.sj.iterator* iterator)
   {
@@ -537,7 +537,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void RegisterExitHandler()
   {
-    _atexit_m((delegate*<void>)(&RunExitCleanup));
+    _atexit_m(&RunExitCleanup);
   }
   internal static unsafe int* AsIntPointerKm(NativeLayout.km* _Val)
   {
@@ -567,7 +567,7 @@ internal static unsafe partial class Module1
   /// </summary>
   internal static unsafe void DenseFreePiv(int* p)
   {
-    free((void*)p);
+    free(p);
   }
   internal static unsafe void ReleaseUcStorage(NativeLayout.uc* storage)
   {
@@ -579,7 +579,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeRaExchComp(NativeLayout.ra* allocator, cxxExchComp* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.ua.iterator* AdvanceUaIterator(NativeLayout.ua.iterator* iterator)
   {
@@ -600,7 +600,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeUjNode(NativeLayout.uj* allocator, NativeLayout.uh._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.ua.iterator* AdvanceUaIteratorBackward(NativeLayout.ua.iterator* iterator)
   {
@@ -640,7 +640,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeMcPointer(NativeLayout.mc* allocator, unknown** _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.ut* AsUtFromUv(NativeLayout.uv* _Val)
   {
@@ -660,7 +660,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeMpGasComp(NativeLayout.mp* allocator, cxxGasComp* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.uz.iterator* AdvanceUzIterator(NativeLayout.uz.iterator* iterator)
   {
@@ -681,7 +681,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeViNode(NativeLayout.vi* allocator, NativeLayout.vg._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.uz.iterator* AdvanceUzIteratorBackward(NativeLayout.uz.iterator* iterator)
   {
@@ -763,7 +763,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeVvNode(NativeLayout.vv* allocator, NativeLayout.vr._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.bi* NormalizeBiPointer(NativeLayout.bi* s)
   {
@@ -792,11 +792,11 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeLtIsotope(NativeLayout.lt* allocator, isotope* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeLyNameArray(NativeLayout.ly* allocator, sbyte** _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.pf._Node** NodeHandleOfPf(NativeLayout.pf._Node* _Pnode)
   {
@@ -817,7 +817,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeWuWord(NativeLayout.wu* allocator, uint* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.bi* AsBiFromPi(NativeLayout.pi* _Val)
   {
@@ -909,11 +909,11 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeYjMasterIsotope(NativeLayout.yj* allocator, master_isotope** _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeYkCalculateValue(NativeLayout.yk* allocator, calculate_value** _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.yc._Node** NodeHandleOfYc(NativeLayout.yc._Node* _Pnode)
   {
@@ -921,7 +921,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeYlIsotopeRatio(NativeLayout.yl* allocator, isotope_ratio** _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.yd._Node** NodeHandleOfYd(NativeLayout.yd._Node* _Pnode)
   {
@@ -929,7 +929,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeYmIsotopeAlpha(NativeLayout.ym* allocator, isotope_alpha** _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.ye._Node** NodeHandleOfYe(NativeLayout.ye._Node* _Pnode)
   {
@@ -937,19 +937,19 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeYnNode(NativeLayout.yn* allocator, NativeLayout.yb._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeYoNode(NativeLayout.yo* allocator, NativeLayout.yc._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeYpNode(NativeLayout.yp* allocator, NativeLayout.yd._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeYqNode(NativeLayout.yq* allocator, NativeLayout.ye._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void ReleaseYzStorage(NativeLayout.yz* storage)
   {
@@ -969,7 +969,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeZgNode(NativeLayout.zg* allocator, NativeLayout.ze._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.zf._Node** NodeHandleOfZf(NativeLayout.zf._Node* _Pnode)
   {
@@ -977,7 +977,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeZhNode(NativeLayout.zh* allocator, NativeLayout.zf._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   /// <summary>
   /// Reads the first pointer-sized field of the Phreeqc object as a PHRQ_io pointer. It returns
@@ -1013,7 +1013,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeRmNode(NativeLayout.rm* allocator, NativeLayout.rg._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.po.iterator* AdvancePoIterator(NativeLayout.po.iterator* iterator)
   {
@@ -1060,15 +1060,15 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeAagNode(NativeLayout.aag* allocator, NativeLayout.ps._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeAahNode(NativeLayout.aah* allocator, NativeLayout.aab._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeAaiNode(NativeLayout.aai* allocator, NativeLayout.aac._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe int* AsIntPointerAaw(NativeLayout.aaw* _Val)
   {
@@ -1128,15 +1128,15 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeMnSurfaceComp(NativeLayout.mn* allocator, cxxSurfaceComp* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeMoSurfaceCharge(NativeLayout.mo* allocator, cxxSurfaceCharge* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreePkNode(NativeLayout.pk* allocator, NativeLayout.pf._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.ud.iterator* AdvanceUdIterator(NativeLayout.ud.iterator* iterator)
   {
@@ -1170,19 +1170,19 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeAbmCellData(NativeLayout.abm* allocator, cell_data* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeAbnNode(NativeLayout.abn* allocator, NativeLayout.aba._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeAboNode(NativeLayout.abo* allocator, NativeLayout.ug._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeAbpNode(NativeLayout.abp* allocator, NativeLayout.vf._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.aar.iterator* AdvanceAarIterator(NativeLayout.aar.iterator* iterator)
   {
@@ -1191,7 +1191,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeAbuNode(NativeLayout.abu* allocator, NativeLayout.abb._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe NativeLayout.aar.iterator* AdvanceAarIteratorBackward(NativeLayout.aar.iterator* iterator)
   {
@@ -1230,15 +1230,15 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void FreeAbwNode(NativeLayout.abw* allocator, NativeLayout.aay._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeAbxNode(NativeLayout.abx* allocator, NativeLayout.aaz._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   internal static unsafe void FreeAbyNode(NativeLayout.aby* allocator, NativeLayout.abc._Node* _Ptr, ulong count)
   {
-    delete((void*)_Ptr);
+    delete(_Ptr);
   }
   /// <summary>
   /// Same pattern as ConstructRcComponentAt, for cxxSurfaceComp. A null _Ptr is skipped, and the

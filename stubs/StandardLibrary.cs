@@ -267,7 +267,7 @@ internal static unsafe partial class Module1
   private static unsafe void EraseTree(ref NativeLayout.TreeNode* _Head, ref ulong _Size)
   {
     EraseSubtree(_Head->_Parent);
-    delete((void*)_Head);
+    delete(_Head);
     _Head = null;
     _Size = 0;
   }
@@ -277,7 +277,7 @@ internal static unsafe partial class Module1
     {
       EraseSubtree(node->_Right);
       NativeLayout.TreeNode* left = node->_Left;
-      delete((void*)node);
+      delete(node);
       node = left;
     }
   }
@@ -315,7 +315,7 @@ internal static unsafe partial class Module1
   }
   internal static unsafe void DestroyBi(NativeLayout.bi* s)
   {
-    free((void*)s->_Ptr);
+    free(s->_Ptr);
     s->_Ptr = null;
     s->_Size = 0;
   }
@@ -345,7 +345,7 @@ internal static unsafe partial class Module1
   }
   private static unsafe void TidyStorage(ref byte* _First, ref byte* _Last, ref byte* _End)
   {
-    free((void*)_First);
+    free(_First);
     _First = null;
     _Last = null;
     _End = null;
@@ -400,7 +400,7 @@ internal static unsafe partial class Module1
     {
       T* storage = (T*)malloc(_Newsize * (ulong)sizeof(T));
       Buffer.MemoryCopy(_First, storage, size * (ulong)sizeof(T), size * (ulong)sizeof(T));
-      free((void*)_First);
+      free(_First);
       _First = storage;
       _End = storage + _Newsize;
     }
@@ -439,7 +439,7 @@ internal static unsafe partial class Module1
       CopyBi(storage + before + i, _First + i);
     }
     Buffer.MemoryCopy(_Where._Ptr, storage + before + count, after * (ulong)sizeof(NativeLayout.bi), after * (ulong)sizeof(NativeLayout.bi));
-    free((void*)vector->_First);
+    free(vector->_First);
     vector->_First = storage;
     vector->_Last = storage + size;
     vector->_End = storage + size;
@@ -470,7 +470,7 @@ internal static unsafe partial class Module1
   {
     double* old = target->_First;
     CopyVector(ref target->_First, ref target->_Last, ref target->_End, source->_First, source->_Last);
-    free((void*)old);
+    free(old);
     return target;
   }
   /// <summary>
