@@ -336,18 +336,13 @@ internal static unsafe partial class Module1
       }
       _X = _X * _X;
     }
-    double result;
     // A negative exponent inverts the positive power: 2^-3 is 1 / 8 = 0.125. With _X == 0 and _Y <
     // 0 the division is by zero and gives an infinity rather than an exception.
     if (_Y < 0)
     {
-      result = 1d / product;
+      return 1d / product;
     }
-    else
-    {
-      result = product;
-    }
-    return result;
+    return product;
   }
   internal static unsafe void ReleaseQyContainer(NativeLayout.qy* allocator, NativeLayout.qo* _Ptr)
   {
